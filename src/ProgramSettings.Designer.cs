@@ -124,5 +124,19 @@ namespace TortaVex {
                 return ResourceManager.GetString("XMLCommandFileVB", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Kontext eines Blocks: die Seite, deren Ziel er anspricht (Werte wie EnumEditorTabs).
+        /// </summary>
+        internal enum xmlContext {
+            CONTEXT_ZUCKER = 2,
+            CONTEXT_OBST = 3,
+            CONTEXT_MARKIERUNG_GETROFFEN = 6,
+            CONTEXT_FREUNDIN = 7,
+            CONTEXT_FEIND = 8,
+            CONTEXT_RIECHT_FREUND = 9,
+            CONTEXT_STINKT_FEIND = 10,
+            CONTEXT_RIECHT_FREUND_WESENTLICH = 11,
+        }
     }
 }

@@ -48,8 +48,8 @@ namespace TortaVex.Editor
             //type Knoten erzeugen
             XmlNode typeNode = doc.CreateElement("type");
             // The saved layout stores the numeric enum value, so renumbering
-            // GeneralFunctionBlockTyp changes what files contain.
-            typeNode.InnerText = ((int)GeneralFunctionBlockTyp.GeheZuBau).ToString();
+            // EnumFunctionBlocks changes what files contain.
+            typeNode.InnerText = ((int)EnumFunctionBlocks.GeheZuBau).ToString();
             node.AppendChild(typeNode);
         }
 

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Drawing;
 using TortaVex;
 using TortaVex.Editor.FunctionBlocks.Dialogs;
-using TortaVex.Exceptions;
 
 namespace TortaVex.Editor
 {
@@ -32,7 +31,7 @@ namespace TortaVex.Editor
             base.ToXmlNode(node, doc);
 
             XmlNode xmlnode = doc.CreateElement("type");
-            xmlnode.InnerText = ((int)BlockType.GeheZuZiel).ToString();
+            xmlnode.InnerText = ((int)EnumFunctionBlocks.GeheZuZiel).ToString();
             node.AppendChild(xmlnode);
         }
 

@@ -301,7 +301,7 @@ namespace TortaVex.Editor
             XmlNode typeNode = doc.CreateElement("type");
             // The saved layout stores the numeric enum value; the operands follow as separate
             // elements.
-            typeNode.InnerText = ((int)GeneralFunctionBlockTyp.Condition).ToString();
+            typeNode.InnerText = ((int)EnumFunctionBlocks.If).ToString();
             node.AppendChild(typeNode);
             
             //ersterVergleichswert erzeugen

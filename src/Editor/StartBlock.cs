@@ -74,7 +74,7 @@ namespace TortaVex.Editor
 
             //type Knoten erzeugen
             XmlNode typeNode = doc.CreateElement("type");
-            typeNode.InnerText = ((int)GeneralFunctionBlockTyp.StartBlock).ToString();
+            typeNode.InnerText = ((int)EnumFunctionBlocks.StartBlock).ToString();
             node.AppendChild(typeNode);
         }
 

@@ -5,7 +5,7 @@ using TortaVex.Editor.FunctionBlocks.Dialogs;
 namespace TortaVex.Editor.FunctionBlocks
 {
     [Serializable()]
-    public class BleibStehenBlock : SimpleCommand
+    public class BleibStehenBlock : SimpleCommand.SimpleCommand
     {
         public BleibStehenBlock()
         {

@@ -6,7 +6,7 @@ using TortaVex.Editor.FunctionBlocks.Dialogs;
 namespace TortaVex.Editor.FunctionBlocks
 {
     [Serializable()]
-    public class GeheZuBauBlock : SimpleCommand
+    public class GeheZuBauBlock : SimpleCommand.SimpleCommand
     {
         public GeheZuBauBlock()
         {

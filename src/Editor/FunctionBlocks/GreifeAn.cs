@@ -110,7 +110,7 @@ namespace TortaVex.Editor.FunctionBlocks
             //type Knoten erzeugen
             XmlNode typeNode = doc.CreateElement("type");
             // The saved layout stores this numeric enum value as the block's type.
-            typeNode.InnerText = ((int)GeneralFunctionBlockTyp.AttackTarget).ToString();
+            typeNode.InnerText = ((int)EnumFunctionBlocks.GreifeAn).ToString();
             node.AppendChild(typeNode);
         }
     }

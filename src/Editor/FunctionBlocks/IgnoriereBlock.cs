@@ -6,7 +6,7 @@ using TortaVex.Editor.FunctionBlocks.Dialogs;
 namespace TortaVex.Editor.FunctionBlocks
 {
     [Serializable()]
-    public class IgnoriereBlock : SimpleCommand
+    public class IgnoriereBlock : SimpleCommand.SimpleCommand
     {
         public IgnoriereBlock() : base()
         {

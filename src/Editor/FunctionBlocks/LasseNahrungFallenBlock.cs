@@ -6,7 +6,7 @@ using Drawing = System.Drawing;
 namespace TortaVex.Editor.FunctionBlocks
 {
     [Serializable()]
-    public class LasseNahrungFallenBlock : SimpleCommand
+    public class LasseNahrungFallenBlock : SimpleCommand.SimpleCommand
     {
         /// <summary>
         /// Locked blocks are ignored by mousePressed, so this block cannot be selected or dragged

@@ -82,8 +82,8 @@ namespace TortaVex.Editor.FunctionBlocks
             //type Knoten erzeugen
             XmlNode typeNode = doc.CreateElement("type");
             // The saved layout stores the numeric enum value, so renumbering
-            // GeneralFunctionBlockTyp changes what files contain.
-            typeNode.InnerText = ((int)GeneralFunctionBlockTyp.MacheWeiter).ToString();
+            // EnumFunctionBlocks changes what files contain.
+            typeNode.InnerText = ((int)EnumFunctionBlocks.MacheWeiter).ToString();
             node.AppendChild(typeNode);
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TortaVex.Exceptions;
 using System.Xml;
 
 namespace TortaVex.Editor.FunctionBlocks.Dialogs
@@ -76,7 +75,7 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
             #region Namen der Knoten zuordnen
 
             // Zweite Knotenebene einlesen
-            List<string> DrehungsARTEN = TortaVex.Editor.FunctionBlocks.Dialogs.DialogFunctions.ZweiterKnotenAttributName("drehung");
+            List<string> DrehungsARTEN = TortaVex.Editor.DialogFunctions.ZweiterKnotenAttributName("drehung");
 
             // Ersten 3 Radiobuttons aktuallisieren (dynamische Werte)
             button_drehe_in_richtung.Text = DrehungsARTEN[0];

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace TortaVex.Editor.FunctionBlocks.Dialogs
+{
+    public class BewegungMitZielDlg : Form
+    {
+        public BewegungMitZielDlg(string code)
+        {
+        }
+    }
+}
