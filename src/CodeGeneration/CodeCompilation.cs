@@ -47,8 +47,14 @@ namespace TortaVex.CodeGeneration
 
             // Do we have any compiler errors?
             string errorResult = "";
-            // Warnings count as entries in Errors too, so any warning also fails the build here.
-            if (cr.Errors.Count > 0)
+            // Warnings are entries in Errors too; only real errors (not IsWarning) fail the build.
+            bool hasErrors = false;
+            foreach (CompilerError ce in cr.Errors)
+            {
+                if (!ce.IsWarning)
+                    hasErrors = true;
+            }
+            if (hasErrors)
             {
                 Console.WriteLine("Errors building {0} into {1}",
                     sourceText, cr.PathToAssembly);
@@ -66,7 +72,7 @@ namespace TortaVex.CodeGeneration
             }
 
             // Report compilation errors
-            if (cr.Errors.Count > 0)
+            if (hasErrors)
             {
                 // All messages go into one exception so the caller sees every diagnostic at once.
                 Exception ex = new Exception(errorResult);

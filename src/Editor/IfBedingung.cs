@@ -330,13 +330,18 @@ namespace TortaVex.Editor
         {
             // firstOperand, secondOperand and operator must all exist; a missing one makes the
             // indexer return null and the read throws. The elements are found by name, so their
-            // order does not matter. An element without text reads back as an empty string, not
-            // null.
+            // order does not matter. An element without text was a value not yet set and reads
+            // back as null, so an unconfigured block still generates "true".
             base.FromXmlNode(node);
-            this.ErsterVergleichswert = node["firstOperand"].InnerText;
-            this.ZweiterVergleichswert = node["secondOperand"].InnerText;
-            this.VglOperator = node["operator"].InnerText;
+            this.ErsterVergleichswert = LeerIstNull(node["firstOperand"].InnerText);
+            this.ZweiterVergleichswert = LeerIstNull(node["secondOperand"].InnerText);
+            this.VglOperator = LeerIstNull(node["operator"].InnerText);
 
+        }
+
+        private static string LeerIstNull(string text)
+        {
+            return text == "" ? null : text;
         }
 
         #region Passive Zielpunkte (oder auch Attribute genannt)
