@@ -51,7 +51,7 @@ namespace TortaVex.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/")]
         public string ElvoRiaExePath {
             get {
                 return ((string)(this["ElvoRiaExePath"]));
