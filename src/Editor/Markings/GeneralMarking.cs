@@ -47,6 +47,9 @@ namespace TortaVex.Editor.Markings
             set { targetMarking = value; }
         }
 
+        /// <summary>
+        /// Kennung des Punktes; beim Laden wird die gespeicherte wiederhergestellt.
+        /// </summary>
         public Guid Id
         {
             get { return id; }
@@ -92,9 +95,14 @@ namespace TortaVex.Editor.Markings
         {
             if (targetMarking != null)
             {
+                // DrawEdge hält die Kante, die gerade gezogen wird: ihre Enden bleiben erhalten.
+                Point start = DrawEdge.Start;
+                Point end = DrawEdge.End;
                 DrawEdge.Start = TouchPoint;
                 DrawEdge.End = targetMarking.TouchPoint;
                 DrawEdge.Draw(g);
+                DrawEdge.Start = start;
+                DrawEdge.End = end;
             }
         }
 

@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using TortaVex.DataModel;
+using TortaVex.Editor;
+using Xunit;
+
+namespace TortaVex.Tests
+{
+    /// <summary>
+    /// The canvas of an event page, joined to the model as MainWindow.setModel does. The start
+    /// block (62 x 52) is centred on (50, 150): its source markings lie at (50, 124), (50, 176)
+    /// and (81, 150). A block of 62 x 52 dropped at (300, 150) has its left target marking at
+    /// (269, 150).
+    /// </summary>
+    public class AntEditorTests
+    {
+        private static AntEditor Editor(AntData model, List<GeneralFunctionBlock> list, string tag)
+        {
+            AntEditor editor = new AntEditor();
+            editor.Size = new Size(800, 600);
+            editor.AllowDrop = true;
+            editor.Tag = tag;
+            editor.setModel(model);
+            editor.setFbList(list);
+            return editor;
+        }
+
+        private static void Call(AntEditor editor, string handler, EventArgs e)
+        {
+            typeof(AntEditor).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(editor, new object[] { e });
+        }
+
+        /// <summary>Drags the palette's type number and drops it at the client point (x, y).</summary>
+        private static GeneralFunctionBlock Drop(AntEditor editor, int type, int x, int y)
+        {
+            Point screen = editor.PointToScreen(new Point(x, y));
+            DragEventArgs e = new DragEventArgs(new DataObject(type.ToString()), 0, screen.X, screen.Y,
+                DragDropEffects.Copy, DragDropEffects.None);
+            Call(editor, "OnDragEnter", e);
+            Assert.Equal(DragDropEffects.Copy, e.Effect);
+            Call(editor, "OnDragDrop", e);
+            List<GeneralFunctionBlock> list = editor.GetFbList();
+            return list[list.Count - 1];
+        }
+
+        /// <summary>Presses at (x1, y1), moves to (x2, y2) and releases there.</summary>
+        private static void Drag(AntEditor editor, int x1, int y1, int x2, int y2)
+        {
+            Call(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0));
+            Call(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x2, y2, 0));
+            Call(editor, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x2, y2, 0));
+        }
+
+        [Fact]
+        public void DropCreatesBlockAtDropPointWithPageKontext()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_ZielErreichtZucker, "4");
+
+            GeneralFunctionBlock fb = Drop(editor, 0, 300, 150);
+
+            Assert.Equal(2, model.List_ZielErreichtZucker.Count);
+            Assert.IsType<GeheZuBau>(fb);
+            Assert.Equal(new Point(300, 150), new Point(fb.X + fb.Width / 2, fb.Y + fb.Height / 2));
+            Assert.Equal(4, fb.Kontext);
+
+            // the page without a Tag leaves the block's kontext as it is
+            AntEditor untagged = Editor(model, model.List_SiehtVerbuendeten, null);
+            Assert.Equal(-1, Drop(untagged, 7, 300, 150).Kontext);
+        }
+
+        [Fact]
+        public void EdgeFromSourceToTargetMarkingLinksBlocks()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Wartet, "0");
+            GeneralFunctionBlock start = model.List_Wartet[0];
+            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+
+            Drag(editor, 81, 150, 269, 150);
+
+            Assert.Same(fb.TargetMarkings[2], start.SourceMarkings[2].TargetMarking);
+            Assert.Same(fb, start.getActiveSourceMarkings()[0].TargetMarking.Owner);
+        }
+
+        [Fact]
+        public void EdgeReleasedOnNoTargetOrOwnBlockLinksNothing()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Wartet, "0");
+            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+
+            // from its right source marking (331, 150) to empty space, then onto its own target
+            Drag(editor, 331, 150, 500, 400);
+            Drag(editor, 331, 150, 269, 150);
+
+            Assert.Empty(fb.getActiveSourceMarkings());
+        }
+
+        [Fact]
+        public void BlockMovesWithMouse()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Wartet, "0");
+            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+
+            Drag(editor, 300, 150, 400, 250);
+
+            Assert.Equal(new Point(369, 224), new Point(fb.X, fb.Y));
+            Assert.True(fb.Selected);
+            Assert.False(fb.BeingDragged);
+        }
+
+        [Fact]
+        public void OnlyOneBlockSelectedAndStartBlockNeverMoves()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Wartet, "0");
+            GeneralFunctionBlock start = model.List_Wartet[0];
+            GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
+            GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
+
+            Drag(editor, 300, 150, 300, 150);
+            Drag(editor, 500, 150, 500, 150);
+            Assert.False(a.Selected);
+            Assert.True(b.Selected);
+
+            // a move that would leave the client area is not done
+            Drag(editor, 500, 150, 900, 150);
+            Assert.Equal(469, b.X);
+
+            Drag(editor, 40, 140, 200, 300);
+            Assert.Equal(new Point(19, 124), new Point(start.X, start.Y));
+            Assert.False(start.Selected);
+            Assert.False(b.Selected);
+        }
+
+        [Fact]
+        public void DeleteRemovesSelectedBlockAndItsEdges()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Tick, "13");
+            GeneralFunctionBlock start = model.List_Tick[0];
+            GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
+            GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
+            Drag(editor, 81, 150, 269, 150);
+            Drag(editor, 331, 150, 469, 150);
+
+            Drag(editor, 300, 150, 300, 150);
+            editor.DeleteSelectedFunctionBlock();
+
+            Assert.Equal(new[] { start, b }, model.List_Tick);
+            Assert.Empty(start.getActiveSourceMarkings());
+            Assert.Empty(a.getActiveSourceMarkings());
+        }
+
+        [Fact]
+        public void LockedStartBlockIsNeverDeleted()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Tick, "13");
+            GeneralFunctionBlock start = model.List_Tick[0];
+            start.Selected = true;
+
+            editor.DeleteSelectedFunctionBlock();
+
+            Assert.Same(start, Assert.Single(model.List_Tick));
+        }
+
+        [Fact]
+        public void SaveAndOpenBringBackBlocksPositionsAndEdges()
+        {
+            AntData model = new AntData();
+            AntEditor wartet = Editor(model, model.List_Wartet, "0");
+            AntEditor zucker = Editor(model, model.List_SiehtZucker, "2");
+            Drop(wartet, 7, 300, 150);
+            Drop(zucker, 0, 400, 300);
+            Drag(wartet, 81, 150, 269, 150);
+            Drag(zucker, 50, 176, 369, 300);
+            string file = Path.GetTempFileName();
+            try
+            {
+                model.SaveData(file);
+                model.InitModel();
+                model.InsertStartBlocks();
+                model.LoadData(file);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+
+            List<GeneralFunctionBlock> list = wartet.GetFbList();
+            Assert.Equal(2, list.Count);
+            Assert.Equal(new Point(269, 124), new Point(list[1].X, list[1].Y));
+            Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[2].TargetMarking);
+
+            list = zucker.GetFbList();
+            Assert.IsType<GeheZuBau>(list[1]);
+            Assert.Equal(new Point(369, 274), new Point(list[1].X, list[1].Y));
+            Assert.Equal(2, list[1].Kontext);
+            Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[1].TargetMarking);
+        }
+
+        [Fact]
+        public void NewEmptiesEveryPageToItsStartBlock()
+        {
+            AntData model = new AntData();
+            AntEditor wartet = Editor(model, model.List_Wartet, "0");
+            AntEditor tick = Editor(model, model.List_Tick, "13");
+            Drop(wartet, 7, 300, 150);
+            Drop(tick, 0, 300, 150);
+            Drag(tick, 81, 150, 269, 150);
+
+            model.InitModel();
+            model.InsertStartBlocks();
+
+            foreach (AntEditor editor in new[] { wartet, tick })
+            {
+                GeneralFunctionBlock start = Assert.Single(editor.GetFbList());
+                Assert.True(start.Locked);
+                Assert.Empty(start.getActiveSourceMarkings());
+            }
+        }
+
+        [Fact]
+        public void PaintsBlocksEdgesAndTheEdgeBeingDrawn()
+        {
+            AntData model = new AntData();
+            AntEditor editor = Editor(model, model.List_Wartet, "0");
+            Drop(editor, 7, 300, 150);
+            Drop(editor, 0, 500, 150);
+            Drag(editor, 81, 150, 269, 150);
+            Call(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 331, 150, 0));
+            Call(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 331, 300, 0));
+
+            using (Bitmap bmp = new Bitmap(800, 600))
+            {
+                editor.DrawToBitmap(bmp, new Rectangle(0, 0, 800, 600));
+                Color back = bmp.GetPixel(700, 500);
+                Assert.NotEqual(back, bmp.GetPixel(300, 150));
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(175, 150).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(331, 250).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(469, 150).ToArgb());
+            }
+        }
+    }
+}
