@@ -11,22 +11,27 @@ using Xunit;
 namespace TortaVex.Tests
 {
     /// <summary>
-    /// The canvas of an event page, joined to the model as MainWindow.setModel does. The start
+    /// The canvas of an event page as MainWindow creates it and joins it to its model. The start
     /// block (62 x 52) is centred on (50, 150): its source markings lie at (50, 124), (50, 176)
     /// and (81, 150). A block of 62 x 52 dropped at (300, 150) has its left target marking at
     /// (269, 150).
     /// </summary>
     public class AntEditorTests
     {
-        private static AntEditor Editor(AntData model, List<GeneralFunctionBlock> list, string tag)
+        private static T Get<T>(MainWindow w, string field)
         {
-            AntEditor editor = new AntEditor();
-            editor.Size = new Size(800, 600);
-            editor.AllowDrop = true;
-            editor.Tag = tag;
-            editor.setModel(model);
-            editor.setFbList(list);
-            return editor;
+            return (T)typeof(MainWindow).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
+        }
+
+        /// <summary>Shows the window and the event page, so its editor gets its size.</summary>
+        private static AntEditor Page(MainWindow w, int tab, int page)
+        {
+            w.Show();
+            TabControl main = Get<TabControl>(w, "tabMain");
+            main.SelectedIndex = tab;
+            TabControl pages = (TabControl)main.SelectedTab.Controls[0];
+            pages.SelectedIndex = page;
+            return (AntEditor)pages.SelectedTab.Controls[0];
         }
 
         private static void Call(AntEditor editor, string handler, EventArgs e)
@@ -59,194 +64,221 @@ namespace TortaVex.Tests
         [Fact]
         public void DropCreatesBlockAtDropPointWithPageKontext()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_ZielErreichtZucker, "4");
+            using (MainWindow w = new MainWindow())
+            {
+                AntData model = Get<AntData>(w, "model");
+                AntEditor editor = Page(w, 1, 2);
 
-            GeneralFunctionBlock fb = Drop(editor, 0, 300, 150);
+                GeneralFunctionBlock fb = Drop(editor, 0, 300, 150);
 
-            Assert.Equal(2, model.List_ZielErreichtZucker.Count);
-            Assert.IsType<GeheZuBau>(fb);
-            Assert.Equal(new Point(300, 150), new Point(fb.X + fb.Width / 2, fb.Y + fb.Height / 2));
-            Assert.Equal(4, fb.Kontext);
+                Assert.Equal(2, model.List_ZielErreichtZucker.Count);
+                Assert.IsType<GeheZuBau>(fb);
+                Assert.Equal(new Point(300, 150), new Point(fb.X + fb.Width / 2, fb.Y + fb.Height / 2));
+                Assert.Equal(4, fb.Kontext);
 
-            // the page without a Tag leaves the block's kontext as it is
-            AntEditor untagged = Editor(model, model.List_SiehtVerbuendeten, null);
-            Assert.Equal(-1, Drop(untagged, 7, 300, 150).Kontext);
+                // the page without a Tag leaves the block's kontext as it is
+                AntEditor untagged = Page(w, 2, 2);
+                Assert.Equal(-1, Drop(untagged, 7, 300, 150).Kontext);
+            }
         }
 
         [Fact]
         public void EdgeFromSourceToTargetMarkingLinksBlocks()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Wartet, "0");
-            GeneralFunctionBlock start = model.List_Wartet[0];
-            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+            using (MainWindow w = new MainWindow())
+            {
+                AntData model = Get<AntData>(w, "model");
+                AntEditor editor = Page(w, 0, 0);
+                GeneralFunctionBlock start = model.List_Wartet[0];
+                GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
 
-            Drag(editor, 81, 150, 269, 150);
+                Drag(editor, 81, 150, 269, 150);
 
-            Assert.Same(fb.TargetMarkings[2], start.SourceMarkings[2].TargetMarking);
-            Assert.Same(fb, start.getActiveSourceMarkings()[0].TargetMarking.Owner);
+                Assert.Same(fb.TargetMarkings[2], start.SourceMarkings[2].TargetMarking);
+                Assert.Same(fb, start.getActiveSourceMarkings()[0].TargetMarking.Owner);
+            }
         }
 
         [Fact]
         public void EdgeReleasedOnNoTargetOrOwnBlockLinksNothing()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Wartet, "0");
-            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+            using (MainWindow w = new MainWindow())
+            {
+                AntEditor editor = Page(w, 0, 0);
+                GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
 
-            // from its right source marking (331, 150) to empty space, then onto its own target
-            Drag(editor, 331, 150, 500, 400);
-            Drag(editor, 331, 150, 269, 150);
+                // from its right source marking (331, 150) to empty space, then onto its own target
+                Drag(editor, 331, 150, 500, 400);
+                Drag(editor, 331, 150, 269, 150);
 
-            Assert.Empty(fb.getActiveSourceMarkings());
+                Assert.Empty(fb.getActiveSourceMarkings());
+            }
         }
 
         [Fact]
         public void BlockMovesWithMouse()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Wartet, "0");
-            GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
+            using (MainWindow w = new MainWindow())
+            {
+                AntEditor editor = Page(w, 0, 0);
+                GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
 
-            Drag(editor, 300, 150, 400, 250);
+                Drag(editor, 300, 150, 400, 250);
 
-            Assert.Equal(new Point(369, 224), new Point(fb.X, fb.Y));
-            Assert.True(fb.Selected);
-            Assert.False(fb.BeingDragged);
+                Assert.Equal(new Point(369, 224), new Point(fb.X, fb.Y));
+                Assert.True(fb.Selected);
+                Assert.False(fb.BeingDragged);
+            }
         }
 
         [Fact]
         public void OnlyOneBlockSelectedAndStartBlockNeverMoves()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Wartet, "0");
-            GeneralFunctionBlock start = model.List_Wartet[0];
-            GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
-            GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
+            using (MainWindow w = new MainWindow())
+            {
+                AntData model = Get<AntData>(w, "model");
+                AntEditor editor = Page(w, 0, 0);
+                GeneralFunctionBlock start = model.List_Wartet[0];
+                GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
+                GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
 
-            Drag(editor, 300, 150, 300, 150);
-            Drag(editor, 500, 150, 500, 150);
-            Assert.False(a.Selected);
-            Assert.True(b.Selected);
+                Drag(editor, 300, 150, 300, 150);
+                Drag(editor, 500, 150, 500, 150);
+                Assert.False(a.Selected);
+                Assert.True(b.Selected);
 
-            // a move that would leave the client area is not done
-            Drag(editor, 500, 150, 900, 150);
-            Assert.Equal(469, b.X);
+                // a move that would leave the client area is not done
+                Drag(editor, 500, 150, 900, 150);
+                Assert.Equal(469, b.X);
 
-            Drag(editor, 40, 140, 200, 300);
-            Assert.Equal(new Point(19, 124), new Point(start.X, start.Y));
-            Assert.False(start.Selected);
-            Assert.False(b.Selected);
+                Drag(editor, 40, 140, 200, 300);
+                Assert.Equal(new Point(19, 124), new Point(start.X, start.Y));
+                Assert.False(start.Selected);
+                Assert.False(b.Selected);
+            }
         }
 
         [Fact]
         public void DeleteRemovesSelectedBlockAndItsEdges()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Tick, "13");
-            GeneralFunctionBlock start = model.List_Tick[0];
-            GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
-            GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
-            Drag(editor, 81, 150, 269, 150);
-            Drag(editor, 331, 150, 469, 150);
+            using (MainWindow w = new MainWindow())
+            {
+                AntData model = Get<AntData>(w, "model");
+                AntEditor editor = Page(w, 4, 1);
+                GeneralFunctionBlock start = model.List_Tick[0];
+                GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
+                GeneralFunctionBlock b = Drop(editor, 0, 500, 150);
+                Drag(editor, 81, 150, 269, 150);
+                Drag(editor, 331, 150, 469, 150);
 
-            Drag(editor, 300, 150, 300, 150);
-            editor.DeleteSelectedFunctionBlock();
+                Drag(editor, 300, 150, 300, 150);
+                editor.DeleteSelectedFunctionBlock();
 
-            Assert.Equal(new[] { start, b }, model.List_Tick);
-            Assert.Empty(start.getActiveSourceMarkings());
-            Assert.Empty(a.getActiveSourceMarkings());
+                Assert.Equal(new[] { start, b }, model.List_Tick);
+                Assert.Empty(start.getActiveSourceMarkings());
+                Assert.Empty(a.getActiveSourceMarkings());
+            }
         }
 
         [Fact]
         public void LockedStartBlockIsNeverDeleted()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Tick, "13");
-            GeneralFunctionBlock start = model.List_Tick[0];
-            start.Selected = true;
+            using (MainWindow w = new MainWindow())
+            {
+                AntData model = Get<AntData>(w, "model");
+                AntEditor editor = Page(w, 4, 1);
+                GeneralFunctionBlock start = model.List_Tick[0];
+                start.Selected = true;
 
-            editor.DeleteSelectedFunctionBlock();
+                editor.DeleteSelectedFunctionBlock();
 
-            Assert.Same(start, Assert.Single(model.List_Tick));
+                Assert.Same(start, Assert.Single(model.List_Tick));
+            }
         }
 
         [Fact]
         public void SaveAndOpenBringBackBlocksPositionsAndEdges()
         {
-            AntData model = new AntData();
-            AntEditor wartet = Editor(model, model.List_Wartet, "0");
-            AntEditor zucker = Editor(model, model.List_SiehtZucker, "2");
-            Drop(wartet, 7, 300, 150);
-            Drop(zucker, 0, 400, 300);
-            Drag(wartet, 81, 150, 269, 150);
-            Drag(zucker, 50, 176, 369, 300);
-            string file = Path.GetTempFileName();
-            try
+            using (MainWindow w = new MainWindow())
             {
-                model.SaveData(file);
-                model.InitModel();
-                model.InsertStartBlocks();
-                model.LoadData(file);
-            }
-            finally
-            {
-                File.Delete(file);
-            }
+                AntData model = Get<AntData>(w, "model");
+                AntEditor wartet = Page(w, 0, 0);
+                Drop(wartet, 7, 300, 150);
+                Drag(wartet, 81, 150, 269, 150);
+                AntEditor zucker = Page(w, 1, 0);
+                Drop(zucker, 0, 400, 300);
+                Drag(zucker, 50, 176, 369, 300);
+                string file = Path.GetTempFileName();
+                try
+                {
+                    model.SaveData(file);
+                    model.InitModel();
+                    model.InsertStartBlocks();
+                    model.LoadData(file);
+                }
+                finally
+                {
+                    File.Delete(file);
+                }
 
-            List<GeneralFunctionBlock> list = wartet.GetFbList();
-            Assert.Equal(2, list.Count);
-            Assert.Equal(new Point(269, 124), new Point(list[1].X, list[1].Y));
-            Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[2].TargetMarking);
+                List<GeneralFunctionBlock> list = wartet.GetFbList();
+                Assert.Equal(2, list.Count);
+                Assert.Equal(new Point(269, 124), new Point(list[1].X, list[1].Y));
+                Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[2].TargetMarking);
 
-            list = zucker.GetFbList();
-            Assert.IsType<GeheZuBau>(list[1]);
-            Assert.Equal(new Point(369, 274), new Point(list[1].X, list[1].Y));
-            Assert.Equal(2, list[1].Kontext);
-            Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[1].TargetMarking);
+                list = zucker.GetFbList();
+                Assert.IsType<GeheZuBau>(list[1]);
+                Assert.Equal(new Point(369, 274), new Point(list[1].X, list[1].Y));
+                Assert.Equal(2, list[1].Kontext);
+                Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[1].TargetMarking);
+            }
         }
 
         [Fact]
         public void NewEmptiesEveryPageToItsStartBlock()
         {
-            AntData model = new AntData();
-            AntEditor wartet = Editor(model, model.List_Wartet, "0");
-            AntEditor tick = Editor(model, model.List_Tick, "13");
-            Drop(wartet, 7, 300, 150);
-            Drop(tick, 0, 300, 150);
-            Drag(tick, 81, 150, 269, 150);
-
-            model.InitModel();
-            model.InsertStartBlocks();
-
-            foreach (AntEditor editor in new[] { wartet, tick })
+            using (MainWindow w = new MainWindow())
             {
-                GeneralFunctionBlock start = Assert.Single(editor.GetFbList());
-                Assert.True(start.Locked);
-                Assert.Empty(start.getActiveSourceMarkings());
+                AntData model = Get<AntData>(w, "model");
+                AntEditor wartet = Page(w, 0, 0);
+                Drop(wartet, 7, 300, 150);
+                AntEditor tick = Page(w, 4, 1);
+                Drop(tick, 0, 300, 150);
+                Drag(tick, 81, 150, 269, 150);
+
+                model.InitModel();
+                model.InsertStartBlocks();
+
+                foreach (AntEditor editor in new[] { wartet, tick })
+                {
+                    GeneralFunctionBlock start = Assert.Single(editor.GetFbList());
+                    Assert.True(start.Locked);
+                    Assert.Empty(start.getActiveSourceMarkings());
+                }
             }
         }
 
         [Fact]
         public void PaintsBlocksEdgesAndTheEdgeBeingDrawn()
         {
-            AntData model = new AntData();
-            AntEditor editor = Editor(model, model.List_Wartet, "0");
-            Drop(editor, 7, 300, 150);
-            Drop(editor, 0, 500, 150);
-            Drag(editor, 81, 150, 269, 150);
-            Call(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 331, 150, 0));
-            Call(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 331, 300, 0));
-
-            using (Bitmap bmp = new Bitmap(800, 600))
+            using (MainWindow w = new MainWindow())
             {
-                editor.DrawToBitmap(bmp, new Rectangle(0, 0, 800, 600));
-                Color back = bmp.GetPixel(700, 500);
-                Assert.NotEqual(back, bmp.GetPixel(300, 150));
-                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(175, 150).ToArgb());
-                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(331, 250).ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(469, 150).ToArgb());
+                AntEditor editor = Page(w, 0, 0);
+                Drop(editor, 7, 300, 150);
+                Drop(editor, 0, 500, 150);
+                Drag(editor, 81, 150, 269, 150);
+                Call(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 331, 150, 0));
+                Call(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 331, 300, 0));
+
+                using (Bitmap bmp = new Bitmap(editor.Width, editor.Height))
+                {
+                    editor.DrawToBitmap(bmp, editor.ClientRectangle);
+                    Color back = bmp.GetPixel(700, 350);
+                    Assert.NotEqual(back, bmp.GetPixel(300, 150));
+                    Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(175, 150).ToArgb());
+                    Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(331, 250).ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(469, 150).ToArgb());
+                }
             }
         }
     }
