@@ -226,6 +226,7 @@ namespace TortaVex
                 // The start blocks are inserted after InitModel has emptied the model, so each
                 // page begins with its start block.
                 this.model.InsertStartBlocks();
+                this.model.refreshObservers();
 				this.saved = false;
 				this.savedFileName = "";
 

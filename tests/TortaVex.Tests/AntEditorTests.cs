@@ -158,6 +158,33 @@ namespace TortaVex.Tests
             }
         }
 
+        /// <summary>A block whose dialog only counts how often it was opened.</summary>
+        private class CountingBlock : GeneralFunctionBlock
+        {
+            public int Shown;
+
+            public override void ShowConfigDlg()
+            {
+                Shown++;
+            }
+        }
+
+        [Fact]
+        public void DoubleClickOpensTheDialogOfTheBlockUnderTheMouse()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                AntEditor editor = Page(w, 0, 0);
+                CountingBlock fb = new CountingBlock { X = 269, Y = 124 };
+                editor.GetFbList().Add(fb);
+
+                Call(editor, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 600, 300, 0));
+                Call(editor, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 300, 150, 0));
+
+                Assert.Equal(1, fb.Shown);
+            }
+        }
+
         [Fact]
         public void DeleteRemovesSelectedBlockAndItsEdges()
         {
