@@ -974,6 +974,8 @@ namespace TortaVex
 		private ToolStripMenuItem inVisualStudioÖffnenToolStripMenuItem;
 		private ToolStripMenuItem menuHelp;
 		private ToolStripButton toolButtonHelp;
+		private ToolStripButton button_german;
+		private ToolStripButton button_english;
 		private TabPage tabPageSiehtVerbuendeten;
 		private AntEditor antEditorSiehtVerbuendeten;
 
@@ -1066,6 +1068,8 @@ namespace TortaVex
 			this.toolButtonCode = new ToolStripButton();
 			this.toolStripSeparator4 = new ToolStripSeparator();
 			this.toolButtonHelp = new ToolStripButton();
+			this.button_german = new ToolStripButton();
+			this.button_english = new ToolStripButton();
 			this.panelActions = new Panel();
 			this.listFunctions = new ListView();
 			this.imgListFunctions = new ImageList(this.components);
@@ -1599,7 +1603,9 @@ namespace TortaVex
 				this.toolButtonRun,
 				this.toolButtonCode,
 				this.toolStripSeparator4,
-				this.toolButtonHelp});
+				this.toolButtonHelp,
+				this.button_german,
+				this.button_english});
 			this.toolStrip1.Name = "toolStrip1";
 			// 
 			// tbNew
@@ -1662,6 +1668,20 @@ namespace TortaVex
 			this.toolButtonHelp.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.toolButtonHelp.Name = "toolButtonHelp";
 			this.toolButtonHelp.Click += new EventHandler(this.toolStripButton1_Click);
+			// 
+			// button_german
+			// 
+			resources.ApplyResources(this.button_german, "button_german");
+			this.button_german.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			this.button_german.Name = "button_german";
+			this.button_german.Click += new EventHandler(this.button_german_Click);
+			// 
+			// button_english
+			// 
+			resources.ApplyResources(this.button_english, "button_english");
+			this.button_english.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			this.button_english.Name = "button_english";
+			this.button_english.Click += new EventHandler(this.button_english_Click);
 			// 
 			// panelActions
 			// 
