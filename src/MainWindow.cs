@@ -66,7 +66,7 @@ namespace TortaVex
 			this.setModel();
 
 			this.LoadFb_Wartet();
-			this.Text = "ElvoRia! VisualEditor - unbenannt.elvoria";
+			this.Text = "ElvoRia! VisualEditor - " + Strings.UnnamedFile;
 
             // The timer starts only after the model is attached and the palette is filled, because
             // each tick reads the selected editor's block list.

@@ -111,6 +111,7 @@ namespace TortaVex.Tests
                 using (MainWindow w = new MainWindow())
                 {
                     Assert.Equal("Movement", Get<TabControl>(w, "tabMain").TabPages[0].Text);
+                    Assert.Equal("ElvoRia! VisualEditor - unnamed.elvoria", w.Text);
                     Assert.Equal("&File", Get<ToolStripMenuItem>(w, "dateiToolStripMenuItem").Text);
                     ToolStripItemCollection bar = Get<ToolStrip>(w, "toolStrip1").Items;
                     Assert.Equal("German user interface", bar["button_german"].ToolTipText);
