@@ -98,6 +98,7 @@ namespace TortaVex.Tests
             b.Kontext = 0;
             Bediene(b.ShowConfigDlg, f =>
             {
+                Assert.Equal(DialogFunctions.GetStandardDescription("drehung", "Drehe in Richtung"), Ctl<Label>(f, "label_erklaerung").Text);
                 Ctl<RadioButton>(f, "button_drehe_um_winkel").Checked = true;
                 Ctl<ComboBox>(f, "einstellung_auswahl").SelectedItem = "nach links";
                 Ctl<TextBox>(f, "einstellung_wert").Text = "45";
@@ -161,8 +162,8 @@ namespace TortaVex.Tests
                 }
                 else
                 {
-                    Assert.StartsWith("Die Ameise", erklaerung);
-                    Assert.Equal(fb.generateAction(0), Ctl<TextBox>(f, "textBoxQuelltext").Text);
+                    Assert.Contains("nicht eingestellt", erklaerung);
+                    Assert.Equal(fb.generateAction(0).Replace("\t", ""), Ctl<TextBox>(f, "textBoxQuelltext").Text);
                     Assert.StartsWith(DialogFunctions.ZweiterKnotenInhalt(befehl, "befehl") + "(", fb.generateAction(0).Trim());
                 }
                 Klick(f, "buttonOK");

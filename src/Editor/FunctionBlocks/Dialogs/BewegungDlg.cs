@@ -119,6 +119,7 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
 
                 // Throws if filtering left no options.
                 einstellung_auswahl.SelectedIndex = 0;
+                label_erklaerung.Text = DialogFunctions.GetStandardDescription("drehung", button_drehe_in_richtung.Text);
             }
             else 
             {

@@ -61,7 +61,7 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
             this.labelErklaerung.Name = "labelErklaerung";
             this.labelErklaerung.Size = new System.Drawing.Size(316, 62);
             this.labelErklaerung.TabIndex = 0;
-            this.labelErklaerung.Text = "Die Ameise bewegt sich in Bezug auf das Ziel, das das Ereignis meldet (z. B. den gesehenen Zucker, das Obst, die Markierung, die Ameise oder die Wanze). Deshalb wird das Ziel hier nicht eingestellt.";
+            this.labelErklaerung.Text = "Der Block gilt dem Ziel, das das Ereignis meldet (z. B. dem gesehenen Zucker, dem Obst, der Markierung, der Ameise oder der Wanze). Deshalb wird das Ziel hier nicht eingestellt.";
             // 
             // labelCode
             // 

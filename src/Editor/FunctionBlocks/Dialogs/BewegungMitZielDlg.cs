@@ -6,7 +6,8 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
     /// <summary>
     /// Die <see cref="BewegungMitZielDlg"/>-Klasse stellt einen Dialog dar,
     /// der Informationen zu einem Block anzeigt, dessen Ziel sich aus dem Ereignis ergibt
-    /// (z. B. <see cref="GeheZuZiel"/>). Einstellungen gibt es keine.
+    /// (<see cref="GeheZuZiel"/>, <see cref="GeheWegVonZiel"/>, <see cref="Nimm"/>).
+    /// Einstellungen gibt es keine.
     /// </summary>
     public partial class BewegungMitZielDlg : Form
     {
@@ -17,7 +18,8 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
         public BewegungMitZielDlg(string code)
         {
             InitializeComponent();
-            this.textBoxQuelltext.Text = code;
+            // Die Tabulatoren der Einrückung werden wie in den anderen Dialogen entfernt.
+            this.textBoxQuelltext.Text = code.Replace("\t", "");
         }
 
         /// <summary> Methode, die zur Ausführung kommt, wenn der Dialog geladen wird.

@@ -17,7 +17,8 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
         public GreifeAnDlg(string code)
         {
             InitializeComponent();
-            this.textBoxQuelltext.Text = code;
+            // Die Tabulatoren der Einrückung werden wie in den anderen Dialogen entfernt.
+            this.textBoxQuelltext.Text = code.Replace("\t", "");
         }
 
         /// <summary> Methode, die zur Ausführung kommt, wenn der Dialog geladen wird.
