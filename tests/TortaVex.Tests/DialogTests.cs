@@ -125,6 +125,17 @@ namespace TortaVex.Tests
         }
 
         [Fact]
+        public void TurnDialogKeepsASavedMarkerTurnOnTheMarkerPage()
+        {
+            Bewegung b = new Bewegung();
+            b.Kontext = 6;
+            b.SDrehungsart = "Drehe in Richtung";
+            b.SDrehungsoption = "zur Markierung";
+            Bediene(b.ShowConfigDlg, f => Klick(f, "buttonOK"));
+            Assert.Equal("DreheZuZiel(markierung);", b.generateAction(0).Trim());
+        }
+
+        [Fact]
         public void MarkerDialogTargetAndRangeChangeTheCode()
         {
             SprueheMarkierung fb = new SprueheMarkierung();

@@ -131,11 +131,11 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
                 	button_drehe_in_richtung.Checked = true;   
                     List<string> test_01 = GetXMLOptionen(button_drehe_in_richtung.Text);
                     einstellung_auswahl.Enabled = true;
-                    // optionen für Drehung im Kontext Markierung ausblenden
+                    // optionen für Drehung außerhalb des Kontexts Markierung ausblenden
                     List<string> optionsContext_01 = DialogFunctions.VierterKnotenAttributID("drehung", button_drehe_in_richtung.Text, "optionen");
                     for (int i = 0; i < test_01.Count; i++)
                     {
-                        if (optionsContext_01[i] != "Markierung")
+                        if (optionsContext_01[i] != "Markierung" || AufrufenderFunktionsblock.Kontext == (int)ProgramSettings.xmlContext.CONTEXT_MARKIERUNG_GETROFFEN)
                         {
                             einstellung_auswahl.Items.Add(test_01[i]);
                         }
