@@ -117,7 +117,7 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
 
         private System.Windows.Forms.Label labelHinweis;
         private System.Windows.Forms.GroupBox groupBoxErklaerung;
-        private System.Windows.Forms.Label labelErklaerung;
+        protected System.Windows.Forms.Label labelErklaerung;
         private System.Windows.Forms.Label labelCode;
         private System.Windows.Forms.TextBox textBoxQuelltext;
         private System.Windows.Forms.Button buttonOK;
