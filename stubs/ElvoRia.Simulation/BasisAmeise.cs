@@ -21,11 +21,8 @@ namespace ElvoRia.Simulation
     /// <summary>Ein Stück Obst.</summary>
     public class Obst : Spielobjekt { }
 
-    /// <summary>Eine Duftmarkierung; Information ist die Nachricht, mit der sie gesprüht wurde.</summary>
-    public class Markierung : Spielobjekt
-    {
-        public int Information { get; set; }
-    }
+    /// <summary>Eine Duftmarkierung.</summary>
+    public class Markierung : Spielobjekt { }
 
     /// <summary>Ein Insekt, das angegriffen werden kann.</summary>
     public abstract class Insekt : Spielobjekt { }
@@ -39,9 +36,6 @@ namespace ElvoRia.Simulation
     /// <summary>Woran eine Ameise gestorben ist.</summary>
     public enum Todesart
     {
-        Verhungert,
-        Gefressen,
-        Besiegt
     }
 
     /// <summary>

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TortaVex.DataModel;
 using TortaVex.Editor;
+using TortaVex.Editor.FunctionBlocks.Dialogs;
 using Xunit;
 
 namespace TortaVex.Tests
@@ -158,30 +159,19 @@ namespace TortaVex.Tests
             }
         }
 
-        /// <summary>A block whose dialog only counts how often it was opened.</summary>
-        private class CountingBlock : GeneralFunctionBlock
-        {
-            public int Shown;
-
-            public override void ShowConfigDlg()
-            {
-                Shown++;
-            }
-        }
-
         [Fact]
         public void DoubleClickOpensTheDialogOfTheBlockUnderTheMouse()
         {
             using (MainWindow w = new MainWindow())
             {
                 AntEditor editor = Page(w, 0, 0);
-                CountingBlock fb = new CountingBlock { X = 269, Y = 124 };
-                editor.GetFbList().Add(fb);
+                Drop(editor, 0, 300, 150);
+                List<Form> shown = new List<Form>();
+                foreach (Point p in new[] { new Point(600, 300), new Point(300, 150) })
+                    RunTests.Modal(() => Call(editor, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0)),
+                        f => { shown.Add(f); f.Close(); });
 
-                Call(editor, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 600, 300, 0));
-                Call(editor, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 300, 150, 0));
-
-                Assert.Equal(1, fb.Shown);
+                Assert.IsType<GeheZuBauDlg>(Assert.Single(shown));
             }
         }
 
@@ -224,7 +214,7 @@ namespace TortaVex.Tests
         }
 
         [Fact]
-        public void SaveAndOpenBringBackBlocksPositionsAndEdges()
+        public void SaveAndOpenBringBackBlocksPositionsEdgesAndUnsetValues()
         {
             using (MainWindow w = new MainWindow())
             {
@@ -232,6 +222,10 @@ namespace TortaVex.Tests
                 AntEditor wartet = Page(w, 0, 0);
                 Drop(wartet, 7, 300, 150);
                 Drag(wartet, 81, 150, 269, 150);
+                // the dialogs that open on the drop are cancelled, so the blocks stay unset
+                Action<Form> cancel = f => ((Button)f.Controls.Find("buttonCancel", true)[0]).PerformClick();
+                RunTests.Modal(() => Drop(wartet, 1, 450, 300), cancel);
+                RunTests.Modal(() => Drop(wartet, 3, 600, 300), cancel);
                 AntEditor zucker = Page(w, 1, 0);
                 Drop(zucker, 0, 400, 300);
                 Drag(zucker, 50, 176, 369, 300);
@@ -249,9 +243,14 @@ namespace TortaVex.Tests
                 }
 
                 List<GeneralFunctionBlock> list = wartet.GetFbList();
-                Assert.Equal(2, list.Count);
+                Assert.Equal(4, list.Count);
                 Assert.Equal(new Point(269, 124), new Point(list[1].X, list[1].Y));
                 Assert.Same(list[1].TargetMarkings[2], list[0].SourceMarkings[2].TargetMarking);
+                // Unset values come back unset, so the dialogs open empty again.
+                Bewegung drehung = Assert.IsType<Bewegung>(list[2]);
+                Assert.Null(drehung.SDrehungsart);
+                Assert.Null(drehung.SDrehungswert);
+                Assert.Null(Assert.IsType<IfBedingung>(list[3]).VglOperator);
 
                 list = zucker.GetFbList();
                 Assert.IsType<GeheZuBau>(list[1]);
@@ -266,15 +265,15 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
                 AntEditor wartet = Page(w, 0, 0);
                 Drop(wartet, 7, 300, 150);
                 AntEditor tick = Page(w, 4, 1);
                 Drop(tick, 0, 300, 150);
                 Drag(tick, 81, 150, 269, 150);
 
-                model.InitModel();
-                model.InsertStartBlocks();
+                // File > New, answered No in its question whether to save first
+                RunTests.Modal(() => typeof(MainWindow).GetMethod("tbNew_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(w, new object[] { null, EventArgs.Empty }), f => f.DialogResult = DialogResult.No);
 
                 foreach (AntEditor editor in new[] { wartet, tick })
                 {

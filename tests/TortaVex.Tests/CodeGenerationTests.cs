@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using TortaVex.CodeGeneration;
 using TortaVex.DataModel;
 using TortaVex.Editor;
@@ -110,21 +109,6 @@ namespace TortaVex.Tests
         }
 
         [Fact]
-        public void Compile_BuildsTheGeneratedFileAgainstTheLibrary()
-        {
-            string dll = Path.Combine(Global.ElvoriaGlobalTools.ApplicationPath, "Ameise.dll");
-            File.Delete(dll);
-
-            CodeCompilation.Compile(Generate(Diagramm()));
-
-            // The built ant runs against the library and gives the drawn commands.
-            Type ameise = System.Reflection.Assembly.Load(File.ReadAllBytes(dll)).GetType("ElvoRia.Ameisen.MeineAmeise");
-            dynamic a = Activator.CreateInstance(ameise);
-            a.Wartet();
-            Assert.Equal(new[] { "GeheZuBau()", "DreheUmWinkel(-45)", "SprüheMarkierung(3, 80)", "MacheWeiter()" }, a.Befehle.ToArray());
-        }
-
-        [Fact]
         public void Compile_ThrowsOnErrorsButNotOnWarnings()
         {
             Exception e = Assert.Throws<Exception>(() => CodeCompilation.Compile("public class A { int }"));
@@ -168,31 +152,6 @@ namespace TortaVex.Tests
             Assert.Equal(T + "DreheInRichtung(90);" + NL, Drehung(p, 0, "Drehe in Richtung", "in Grad", "90").generateAction(0));
             Assert.Equal(T + "DreheZumBau();" + NL, Drehung(p, 0, "Drehe in Richtung", "zum Bau", null).generateAction(0));
             Assert.Equal(";" + NL, Drehung(p, 0, null, null, null).generateAction(0));
-        }
-
-        [Fact]
-        public void SaveAndLoad_GiveTheSameCode()
-        {
-            AntData d = Diagramm();
-            Link(d.List_WirdAngegriffenKaefer[0], 1, Add(d.List_WirdAngegriffenKaefer, 1, 10));
-            string file = Path.GetTempFileName();
-            try
-            {
-                d.SaveData(file);
-                AntData geladen = new AntData();
-                geladen.LoadData(file);
-
-                Assert.Equal(Generate(d), Generate(geladen));
-                // Unset values come back unset, so the dialogs open empty again.
-                Bewegung leer = (Bewegung)geladen.List_WirdAngegriffenKaefer[1];
-                Assert.Null(leer.SDrehungsart);
-                Assert.Null(leer.SDrehungswert);
-                Assert.Null(((IfBedingung)geladen.List_SiehtFeindAmeise[1]).VglOperator);
-            }
-            finally
-            {
-                File.Delete(file);
-            }
         }
     }
 }

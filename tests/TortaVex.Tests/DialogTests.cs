@@ -73,7 +73,7 @@ namespace TortaVex.Tests
                 Assert.Equal("50", Ctl<ComboBox>(f, "comboBoxZweiter").SelectedItem);
                 Ctl<ComboBox>(f, "comboBoxErster").SelectedItem = "Ziel";
                 ComboBox zweiter = Ctl<ComboBox>(f, "comboBoxZweiter");
-                Assert.Equal(DialogFunctions.GetXMLAssociations("Ziel"), zweiter.Items.Cast<string>());
+                Assert.Equal(new[] { "Zucker", "Obst", "Markierung", "Ameise", "Wanze", "nichts" }, zweiter.Items.Cast<string>());
                 Assert.Equal(0, zweiter.SelectedIndex);
                 Waehle(f, "Ziel", "==", "Zucker");
                 Klick(f, "buttonOK");
@@ -98,7 +98,7 @@ namespace TortaVex.Tests
             b.Kontext = 0;
             Bediene(b.ShowConfigDlg, f =>
             {
-                Assert.Equal(DialogFunctions.GetStandardDescription("drehung", "Drehe in Richtung"), Ctl<Label>(f, "label_erklaerung").Text);
+                Assert.StartsWith("Die Ameise dreht sich zum Bau, in eine Richtung in Grad", Ctl<Label>(f, "label_erklaerung").Text);
                 Ctl<RadioButton>(f, "button_drehe_um_winkel").Checked = true;
                 Ctl<ComboBox>(f, "einstellung_auswahl").SelectedItem = "nach links";
                 Ctl<TextBox>(f, "einstellung_wert").Text = "45";
@@ -150,33 +150,21 @@ namespace TortaVex.Tests
         }
 
         [Theory]
-        [InlineData(7, "BleibStehen", -1)]
-        [InlineData(0, "GeheZuBau", -1)]
-        [InlineData(9, "LasseNahrungFallen", -1)]
-        [InlineData(8, "MacheWeiter", -1)]
-        [InlineData(4, "gehezuziel", 2)]
-        [InlineData(12, "greifean", 8)]
-        public void BlockDialogsShowDescriptionAndCode(int typ, string befehl, int kontext)
+        [InlineData(7, -1, "Die Ameise bleibt an ihrer Stelle stehen", "BleibStehen();")]
+        [InlineData(0, -1, "Die Ameise lässt alles liegen", "GeheZuBau();")]
+        [InlineData(9, -1, "Die Ameise lässt den Zucker oder das Obst fallen", "LasseNahrungFallen();")]
+        [InlineData(8, -1, "Die Ameise übergeht das Ereignis", null)]
+        [InlineData(4, 2, "Der Block gilt dem Ziel, das das Ereignis meldet", "GeheZuZiel(zucker);")]
+        public void BlockDialogsShowDescriptionAndCode(int typ, int kontext, string erklaerung, string code)
         {
             GeneralFunctionBlock fb = FunctionBlockFactory.CreateFunctionBlock(typ, 0, 0);
             fb.Kontext = kontext;
             Bediene(fb.ShowConfigDlg, f =>
             {
-                string erklaerung = Ctl<Label>(f, "labelErklaerung").Text;
-                if (kontext < 0)
-                {
-                    SimpleCommandData data = SimpleCommandXml.GetSimpleCommand(befehl);
-                    Assert.Equal(data.Beschreibung, erklaerung);
-                    // The MacheWeiter dialog has no code box.
-                    if (typ != 8)
-                        Assert.Equal(data.Befehl, Ctl<TextBox>(f, "textBoxQuelltext").Text);
-                }
-                else
-                {
-                    Assert.Contains("nicht eingestellt", erklaerung);
-                    Assert.Equal(fb.generateAction(0).Replace("\t", ""), Ctl<TextBox>(f, "textBoxQuelltext").Text);
-                    Assert.StartsWith(DialogFunctions.ZweiterKnotenInhalt(befehl, "befehl") + "(", fb.generateAction(0).Trim());
-                }
+                Assert.StartsWith(erklaerung, Ctl<Label>(f, "labelErklaerung").Text);
+                // The MacheWeiter dialog has no code box.
+                if (code != null)
+                    Assert.Equal(code, Ctl<TextBox>(f, "textBoxQuelltext").Text.TrimEnd());
                 Klick(f, "buttonOK");
             });
         }

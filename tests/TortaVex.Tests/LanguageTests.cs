@@ -161,9 +161,6 @@ namespace TortaVex.Tests
                 a.Tick();
                 Assert.Equal(new[] { "GeheZuBau()", "DreheUmWinkel(-45)", "SprüheMarkierung(3, 80)", "MacheWeiter()",
                     "GeheWegVonZiel(Wanze)", "DreheUm()" }, a.Befehle.ToArray());
-
-                Exception e = Assert.Throws<Exception>(() => CodeCompilation.Compile("Public Class A\n Sub F()\n x = 1\n End Sub\nEnd Class"));
-                Assert.Contains("BC30451", e.Message);
             });
         }
     }

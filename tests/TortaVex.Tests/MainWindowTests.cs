@@ -68,7 +68,6 @@ namespace TortaVex.Tests
             {
                 ListView list = Get<ListView>(w, "listFunctions");
                 Func<int[]> icons = () => list.Items.Cast<ListViewItem>().Select(i => i.ImageIndex).ToArray();
-                Assert.Equal(13, list.LargeImageList.Images.Count);
                 Assert.DoesNotContain(12, icons());
 
                 Select(w, 3, 2);

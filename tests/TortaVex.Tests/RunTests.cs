@@ -58,7 +58,7 @@ namespace TortaVex.Tests
         }
 
         /// <summary>Runs a handler; the first modal window it opens is handed to close, which closes it.</summary>
-        static void Modal(Action handler, Action<Form> close)
+        internal static void Modal(Action handler, Action<Form> close)
         {
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
@@ -104,16 +104,18 @@ namespace TortaVex.Tests
         }
 
         [Fact]
-        public void Compile_TurnValueThatIsNoNumber_GivesTheCompilersMessage()
+        public void Run_TurnValueThatIsNoNumber_ShowsTheCompilersMessage()
         {
-            AntData d = new AntData();
-            Link(d.List_Wartet[0], Drehung(d.List_Wartet, "zwanzig"));
-            CodeGenerator g = new CodeGenerator();
-            g.Data = d;
-
-            Exception e = Assert.Throws<Exception>(() => CodeCompilation.Compile(g.GenerateCode()));
-            Assert.Contains("CS0103", e.Message);
-            Assert.Contains("zwanzig", e.Message);
+            Form dialog = null;
+            using (MainWindow w = Fenster("zwanzig"))
+                Modal(() => Call(w, "toolButtonRun_Click"), f =>
+                {
+                    dialog = f;
+                    f.Close();
+                });
+            string meldung = Assert.IsType<CompilerErrorDlg>(dialog).textError.Text;
+            Assert.Contains("CS0103", meldung);
+            Assert.Contains("zwanzig", meldung);
         }
 
         [Fact]
@@ -126,8 +128,7 @@ namespace TortaVex.Tests
                 // Yes in the question; the hand-off of the project file to the system throws under Mono.
                 var e = Record.Exception(() => Modal(() => Call(w, "inVisualStudioÖffnenToolStripMenuItem_Click"),
                     f => f.DialogResult = DialogResult.Yes));
-                if (e != null)
-                    Assert.IsType<Win32Exception>(e.InnerException);
+                Assert.IsType<Win32Exception>(e.InnerException);
             }
             Assert.Contains("DreheUmWinkel(-45);", File.ReadAllText(Path.Combine(ordner, "Ameise.cs")));
 
