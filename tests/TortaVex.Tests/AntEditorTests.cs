@@ -19,16 +19,11 @@ namespace TortaVex.Tests
     /// </summary>
     public class AntEditorTests
     {
-        private static T Get<T>(MainWindow w, string field)
-        {
-            return (T)typeof(MainWindow).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
-        }
-
         /// <summary>Shows the window and the event page, so its editor gets its size.</summary>
         private static AntEditor Page(MainWindow w, int tab, int page)
         {
             w.Show();
-            TabControl main = Get<TabControl>(w, "tabMain");
+            TabControl main = MainWindowTests.Get<TabControl>(w, "tabMain");
             main.SelectedIndex = tab;
             TabControl pages = (TabControl)main.SelectedTab.Controls[0];
             pages.SelectedIndex = page;
@@ -67,7 +62,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor editor = Page(w, 1, 2);
 
                 GeneralFunctionBlock fb = Drop(editor, 0, 300, 150);
@@ -88,7 +83,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor editor = Page(w, 0, 0);
                 GeneralFunctionBlock start = model.List_Wartet[0];
                 GeneralFunctionBlock fb = Drop(editor, 7, 300, 150);
@@ -137,7 +132,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor editor = Page(w, 0, 0);
                 GeneralFunctionBlock start = model.List_Wartet[0];
                 GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
@@ -180,7 +175,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor editor = Page(w, 4, 1);
                 GeneralFunctionBlock start = model.List_Tick[0];
                 GeneralFunctionBlock a = Drop(editor, 7, 300, 150);
@@ -202,7 +197,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor editor = Page(w, 4, 1);
                 GeneralFunctionBlock start = model.List_Tick[0];
                 start.Selected = true;
@@ -218,7 +213,7 @@ namespace TortaVex.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                AntData model = Get<AntData>(w, "model");
+                AntData model = MainWindowTests.Get<AntData>(w, "model");
                 AntEditor wartet = Page(w, 0, 0);
                 Drop(wartet, 7, 300, 150);
                 Drag(wartet, 81, 150, 269, 150);
@@ -272,8 +267,7 @@ namespace TortaVex.Tests
                 Drag(tick, 81, 150, 269, 150);
 
                 // File > New, answered No in its question whether to save first
-                RunTests.Modal(() => typeof(MainWindow).GetMethod("tbNew_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(w, new object[] { null, EventArgs.Empty }), f => f.DialogResult = DialogResult.No);
+                RunTests.Modal(() => MainWindowTests.Call(w, "tbNew_Click"), f => f.DialogResult = DialogResult.No);
 
                 foreach (AntEditor editor in new[] { wartet, tick })
                 {

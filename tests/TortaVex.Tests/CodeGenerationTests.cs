@@ -14,7 +14,7 @@ namespace TortaVex.Tests
         static readonly string NL = Environment.NewLine;
 
         // A block as the editor drops it: made by the factory, with its page's Tag as context.
-        static GeneralFunctionBlock Add(List<GeneralFunctionBlock> page, int type, int kontext)
+        internal static GeneralFunctionBlock Add(List<GeneralFunctionBlock> page, int type, int kontext)
         {
             GeneralFunctionBlock b = FunctionBlockFactory.CreateFunctionBlock(type, 100, 100);
             b.Kontext = kontext;
@@ -23,13 +23,13 @@ namespace TortaVex.Tests
         }
 
         // Links source marking i of a to b, as drawing an edge does.
-        static GeneralFunctionBlock Link(GeneralFunctionBlock a, int i, GeneralFunctionBlock b)
+        internal static GeneralFunctionBlock Link(GeneralFunctionBlock a, int i, GeneralFunctionBlock b)
         {
             a.SourceMarkings[i].TargetMarking = b.TargetMarkings[0];
             return b;
         }
 
-        static Bewegung Drehung(List<GeneralFunctionBlock> page, int kontext, string art, string option, string wert)
+        internal static Bewegung Drehung(List<GeneralFunctionBlock> page, int kontext, string art, string option, string wert)
         {
             Bewegung b = (Bewegung)Add(page, 1, kontext);
             b.SDrehungsart = art;
@@ -79,7 +79,7 @@ namespace TortaVex.Tests
             return d;
         }
 
-        static string Generate(AntData d)
+        internal static string Generate(AntData d)
         {
             CodeGenerator g = new CodeGenerator();
             g.Data = d;

@@ -11,32 +11,13 @@ namespace TortaVex.Tests
 {
     /// <summary>
     /// The block dialogs, opened by their blocks' ShowConfigDlg as the editor does on a double
-    /// click; a timer works the open dialog and closes it with one of its buttons.
+    /// click; RunTests.Modal works the open dialog and closes it with one of its buttons.
     /// </summary>
     public class DialogTests
     {
         static T Ctl<T>(Form f, string name) where T : Control
         {
             return (T)f.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>Runs zeige (which shows a modal dialog) and lets aktion work the dialog.</summary>
-        static void Bediene(Action zeige, Action<Form> aktion)
-        {
-            Exception fehler = null;
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault();
-                if (f == null || !f.Visible) return;
-                t.Stop();
-                try { aktion(f); }
-                catch (Exception ex) { fehler = ex; f.DialogResult = DialogResult.Abort; }
-            };
-            t.Start();
-            zeige();
-            t.Dispose();
-            if (fehler != null) throw fehler;
         }
 
         static void Klick(Form f, string button)
@@ -55,7 +36,7 @@ namespace TortaVex.Tests
         public void IfDialogSetsTheConditionOfTheGeneratedCode()
         {
             IfBedingung fb = new IfBedingung();
-            Bediene(fb.ShowConfigDlg, f =>
+            RunTests.Modal(fb.ShowConfigDlg, f =>
             {
                 Assert.Equal(-1, Ctl<ComboBox>(f, "comboBoxErster").SelectedIndex);
                 Assert.Equal("true", Ctl<TextBox>(f, "textBoxQuelltext").Text);
@@ -67,7 +48,7 @@ namespace TortaVex.Tests
 
             // Opened again, the dialog starts with the block's values; a new first operand
             // refills the other two lists from its own entries.
-            Bediene(fb.ShowConfigDlg, f =>
+            RunTests.Modal(fb.ShowConfigDlg, f =>
             {
                 Assert.Equal("<", Ctl<ComboBox>(f, "comboBoxOperator").SelectedItem);
                 Assert.Equal("50", Ctl<ComboBox>(f, "comboBoxZweiter").SelectedItem);
@@ -81,7 +62,7 @@ namespace TortaVex.Tests
             Assert.StartsWith("\t\t\tif ((Ziel is Zucker)){", fb.GenerateCode(0));
 
             // Cancel keeps the condition, even after choices that changed the preview.
-            Bediene(fb.ShowConfigDlg, f =>
+            RunTests.Modal(fb.ShowConfigDlg, f =>
             {
                 Waehle(f, "AktuelleEnergie", ">", "0");
                 Klick(f, "buttonCancel");
@@ -96,7 +77,7 @@ namespace TortaVex.Tests
         {
             Bewegung b = new Bewegung();
             b.Kontext = 0;
-            Bediene(b.ShowConfigDlg, f =>
+            RunTests.Modal(b.ShowConfigDlg, f =>
             {
                 Assert.StartsWith("Die Ameise dreht sich zum Bau, in eine Richtung in Grad", Ctl<Label>(f, "label_erklaerung").Text);
                 Ctl<RadioButton>(f, "button_drehe_um_winkel").Checked = true;
@@ -107,14 +88,14 @@ namespace TortaVex.Tests
             });
             Assert.Equal("DreheUmWinkel(-45);", b.generateAction(0).Trim());
 
-            Bediene(b.ShowConfigDlg, f =>
+            RunTests.Modal(b.ShowConfigDlg, f =>
             {
                 Ctl<RadioButton>(f, "button_drehe_um").Checked = true;
                 Klick(f, "buttonOK");
             });
             Assert.Equal("DreheUm();", b.generateAction(0).Trim());
 
-            Bediene(b.ShowConfigDlg, f =>
+            RunTests.Modal(b.ShowConfigDlg, f =>
             {
                 Ctl<RadioButton>(f, "button_drehe_in_richtung").Checked = true;
                 Ctl<ComboBox>(f, "einstellung_auswahl").SelectedItem = "in Grad";
@@ -131,7 +112,7 @@ namespace TortaVex.Tests
             b.Kontext = 6;
             b.SDrehungsart = "Drehe in Richtung";
             b.SDrehungsoption = "zur Markierung";
-            Bediene(b.ShowConfigDlg, f => Klick(f, "buttonOK"));
+            RunTests.Modal(b.ShowConfigDlg, f => Klick(f, "buttonOK"));
             Assert.Equal("DreheZuZiel(markierung);", b.generateAction(0).Trim());
         }
 
@@ -139,7 +120,7 @@ namespace TortaVex.Tests
         public void MarkerDialogTargetAndRangeChangeTheCode()
         {
             SprueheMarkierung fb = new SprueheMarkierung();
-            Bediene(fb.ShowConfigDlg, f =>
+            RunTests.Modal(fb.ShowConfigDlg, f =>
             {
                 Ctl<ComboBox>(f, "cboMarkierungZiel").SelectedIndex = 2;
                 Ctl<NumericUpDown>(f, "edtGroesse").Value = 120;
@@ -159,7 +140,7 @@ namespace TortaVex.Tests
         {
             GeneralFunctionBlock fb = FunctionBlockFactory.CreateFunctionBlock(typ, 0, 0);
             fb.Kontext = kontext;
-            Bediene(fb.ShowConfigDlg, f =>
+            RunTests.Modal(fb.ShowConfigDlg, f =>
             {
                 Assert.StartsWith(erklaerung, Ctl<Label>(f, "labelErklaerung").Text);
                 // The MacheWeiter dialog has no code box.

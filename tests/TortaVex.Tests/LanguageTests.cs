@@ -37,18 +37,13 @@ namespace TortaVex.Tests
             }
         }
 
-        static T Get<T>(MainWindow w, string field)
-        {
-            return (T)typeof(MainWindow).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
-        }
-
         // The preview of the selected page (Wartet), as the timer shows it.
         static string Preview()
         {
             using (MainWindow w = new MainWindow())
             {
-                typeof(MainWindow).GetMethod("timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { null, EventArgs.Empty });
-                return Get<TextBox>(w, "txtCodePreview").Text;
+                MainWindowTests.Call(w, "timer_Tick");
+                return MainWindowTests.Get<TextBox>(w, "txtCodePreview").Text;
             }
         }
 
@@ -95,13 +90,6 @@ namespace TortaVex.Tests
             return d;
         }
 
-        static string Generate(AntData d)
-        {
-            CodeGenerator g = new CodeGenerator();
-            g.Data = d;
-            return g.GenerateCode();
-        }
-
         [Fact]
         public void English_ReachesWindowTextsStringsAndTemplates()
         {
@@ -110,17 +98,17 @@ namespace TortaVex.Tests
                 Assert.Equal("Note", Strings.Note);
                 using (MainWindow w = new MainWindow())
                 {
-                    Assert.Equal("Movement", Get<TabControl>(w, "tabMain").TabPages[0].Text);
+                    Assert.Equal("Movement", MainWindowTests.Get<TabControl>(w, "tabMain").TabPages[0].Text);
                     Assert.Equal("ElvoRia! VisualEditor - unnamed.elvoria", w.Text);
-                    Assert.Equal("&File", Get<ToolStripMenuItem>(w, "dateiToolStripMenuItem").Text);
-                    ToolStripItemCollection bar = Get<ToolStrip>(w, "toolStrip1").Items;
+                    Assert.Equal("&File", MainWindowTests.Get<ToolStripMenuItem>(w, "dateiToolStripMenuItem").Text);
+                    ToolStripItemCollection bar = MainWindowTests.Get<ToolStrip>(w, "toolStrip1").Items;
                     Assert.Equal("German user interface", bar["button_german"].ToolTipText);
                     Assert.NotNull(bar["button_english"].Image);
                 }
                 Assert.Equal("\t\tpublic override void Wartet()\r\n\t\t{\r\n\t\t}", Preview());
-                Assert.Contains("// Made with the ElvoRia! VisualEditor", Generate(new AntData()));
+                Assert.Contains("// Made with the ElvoRia! VisualEditor", CodeGenerationTests.Generate(new AntData()));
             });
-            With("de", "CS", () => Assert.Contains("// Erzeugt mit", Generate(new AntData())));
+            With("de", "CS", () => Assert.Contains("// Erzeugt mit", CodeGenerationTests.Generate(new AntData())));
         }
 
         [Fact]
@@ -128,7 +116,7 @@ namespace TortaVex.Tests
         {
             With("de", "VB", () =>
             {
-                string code = Generate(Diagramm());
+                string code = CodeGenerationTests.Generate(Diagramm());
 
                 Assert.StartsWith("Imports ElvoRia.Simulation", code);
                 Assert.Contains("Public Class MeineAmeise : Inherits BasisAmeise", code);
@@ -153,7 +141,7 @@ namespace TortaVex.Tests
                 string dll = Path.Combine(Global.ElvoriaGlobalTools.ApplicationPath, "Ameise.dll");
                 File.Delete(dll);
 
-                CodeCompilation.Compile(Generate(Diagramm()));
+                CodeCompilation.Compile(CodeGenerationTests.Generate(Diagramm()));
 
                 dynamic a = Activator.CreateInstance(Assembly.Load(File.ReadAllBytes(dll)).GetType("ElvoRia.Ameisen.MeineAmeise"));
                 a.Wartet();

@@ -24,12 +24,12 @@ namespace TortaVex.Tests
             Thread.CurrentThread.CurrentUICulture = uiCulture;
         }
 
-        private static T Get<T>(MainWindow w, string field)
+        internal static T Get<T>(MainWindow w, string field)
         {
             return (T)typeof(MainWindow).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
         }
 
-        private static void Call(MainWindow w, string handler)
+        internal static void Call(MainWindow w, string handler)
         {
             typeof(MainWindow).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { null, EventArgs.Empty });
         }

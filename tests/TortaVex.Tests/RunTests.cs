@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TortaVex.CodeGeneration;
@@ -13,53 +11,29 @@ using TortaVex.Editor;
 using TortaVex.Global;
 using TortaVex.Properties;
 using Xunit;
+using static TortaVex.Tests.CodeGenerationTests;
 
 namespace TortaVex.Tests
 {
     public class RunTests
     {
-        static GeneralFunctionBlock Add(List<GeneralFunctionBlock> page, int type, int kontext)
-        {
-            GeneralFunctionBlock b = FunctionBlockFactory.CreateFunctionBlock(type, 100, 100);
-            b.Kontext = kontext;
-            page.Add(b);
-            return b;
-        }
-
-        // Links the lower source marking of a to b, as drawing an edge does.
-        static GeneralFunctionBlock Link(GeneralFunctionBlock a, GeneralFunctionBlock b)
-        {
-            a.SourceMarkings[1].TargetMarking = b.TargetMarkings[0];
-            return b;
-        }
-
-        static Bewegung Drehung(List<GeneralFunctionBlock> page, string wert)
-        {
-            Bewegung b = (Bewegung)Add(page, 1, 0);
-            b.SDrehungsart = "Drehe um Winkel";
-            b.SDrehungsoption = "nach links";
-            b.SDrehungswert = wert;
-            return b;
-        }
-
         /// <summary>A window whose model holds a few blocks on the pages Wartet and SiehtZucker.</summary>
         static MainWindow Fenster(string wert)
         {
             MainWindow w = new MainWindow();
-            AntData d = (AntData)typeof(MainWindow).GetField("model", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
-            Link(Link(d.List_Wartet[0], Add(d.List_Wartet, 0, 0)), Drehung(d.List_Wartet, wert));
-            Link(d.List_SiehtZucker[0], Add(d.List_SiehtZucker, 4, 2));
+            AntData d = MainWindowTests.Get<AntData>(w, "model");
+            Link(Link(d.List_Wartet[0], 1, Add(d.List_Wartet, 0, 0)), 1, Drehung(d.List_Wartet, 0, "Drehe um Winkel", "nach links", wert));
+            Link(d.List_SiehtZucker[0], 1, Add(d.List_SiehtZucker, 4, 2));
             return w;
         }
 
-        static void Call(MainWindow w, string handler)
-        {
-            typeof(MainWindow).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { null, EventArgs.Empty });
-        }
-
-        /// <summary>Runs a handler; the first modal window it opens is handed to close, which closes it.</summary>
+        /// <summary>
+        /// Runs a handler; the first modal window it opens is handed to close, which works and
+        /// closes it. A failure in close aborts the window and is thrown when the handler returns.
+        /// </summary>
         internal static void Modal(Action handler, Action<Form> close)
         {
+            Exception fehler = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -68,12 +42,15 @@ namespace TortaVex.Tests
                     if (f != null)
                     {
                         timer.Stop();
-                        close(f);
+                        try { close(f); }
+                        catch (Exception ex) { fehler = ex; f.DialogResult = DialogResult.Abort; }
                     }
                 };
                 timer.Start();
                 handler();
             }
+            if (fehler != null)
+                throw fehler;
         }
 
         [Fact]
@@ -87,7 +64,7 @@ namespace TortaVex.Tests
             try
             {
                 using (MainWindow w = Fenster("45"))
-                    Call(w, "toolButtonRun_Click");
+                    MainWindowTests.Call(w, "toolButtonRun_Click");
 
                 for (int i = 0; i < 300 && !(File.Exists(bericht) && File.ReadAllText(bericht).Contains("Tick()")); i++)
                     Thread.Sleep(100);
@@ -108,7 +85,7 @@ namespace TortaVex.Tests
         {
             Form dialog = null;
             using (MainWindow w = Fenster("zwanzig"))
-                Modal(() => Call(w, "toolButtonRun_Click"), f =>
+                Modal(() => MainWindowTests.Call(w, "toolButtonRun_Click"), f =>
                 {
                     dialog = f;
                     f.Close();
@@ -126,7 +103,7 @@ namespace TortaVex.Tests
             using (MainWindow w = Fenster("45"))
             {
                 // Yes in the question; the hand-off of the project file to the system throws under Mono.
-                var e = Record.Exception(() => Modal(() => Call(w, "inVisualStudioÖffnenToolStripMenuItem_Click"),
+                var e = Record.Exception(() => Modal(() => MainWindowTests.Call(w, "inVisualStudioÖffnenToolStripMenuItem_Click"),
                     f => f.DialogResult = DialogResult.Yes));
                 Assert.IsType<Win32Exception>(e.InnerException);
             }
@@ -146,7 +123,7 @@ namespace TortaVex.Tests
         {
             string texte = null;
             using (MainWindow w = new MainWindow())
-                Modal(() => Call(w, "infoToolStripMenuItem_Click"), f =>
+                Modal(() => MainWindowTests.Call(w, "infoToolStripMenuItem_Click"), f =>
                 {
                     texte = string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text));
                     f.Close();
