@@ -219,6 +219,11 @@ namespace TortaVex
                 if (r == DialogResult.Yes)
 				{
 					this.DoSave();
+					// a dismissed save-as dialog leaves the document as it is
+					if (!this.saved)
+					{
+						return;
+					}
 				}
 
 				//delete all and create blank
@@ -319,8 +324,8 @@ namespace TortaVex
 		/// <param name="e"></param>
 		private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// Yes saves before closing. If the save-as dialog is then dismissed, the close still
-			// goes ahead because only Cancel sets e.Cancel.
+			// Yes saves before closing. If the save-as dialog is then dismissed, the window stays
+			// open, as with Cancel.
 			DialogResult r = MessageBox.Show(Strings.ProgramEndMessage, Strings.ProgramEndMessageCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 			if (r == DialogResult.Cancel)
 			{
@@ -329,6 +334,12 @@ namespace TortaVex
 			if (r == DialogResult.Yes)
 			{
                 this.DoSave();
+				e.Cancel = !this.saved;
+			}
+			// a close that did not happen is no restart
+			if (e.Cancel)
+			{
+				this.restart = false;
 			}
 
 		}

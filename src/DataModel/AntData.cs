@@ -261,15 +261,16 @@ namespace TortaVex.DataModel
             return ret;
         }
         /// <summary>
-        /// Loading replaces the whole model: InitModel clears every list first, so events missing
-        /// from the file stay empty and get no start block.
+        /// Loading replaces the whole model: once the file is read, InitModel clears every list,
+        /// so events missing from the file stay empty and get no start block. A file that cannot
+        /// be read leaves the model as it was.
         /// </summary>
         public void LoadData(string fileName) {
-            InitModel();
             XmlDocument xmlDoc = new XmlDocument();
             // With no resolver, external DTDs and entities referenced by the file are not fetched.
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(fileName);
+            InitModel();
             XmlElement root = xmlDoc.DocumentElement;
             
             //erst Blöcke laden

@@ -78,6 +78,7 @@ namespace TortaVex.Editor
             else
                 dlg = new BewegungDlg(sDrehungsart, sDrehungsoption, sDrehungswert, this);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         /// <summary>Generiert den Drehbefehl.

@@ -65,6 +65,7 @@ namespace TortaVex.Editor
             SimpleCommandData Befehlsdaten = SimpleCommandXml.GetSimpleCommand("GeheZuBau");
             GeheZuBauDlg dlg = new GeheZuBauDlg(Befehlsdaten);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         /// <summary>

@@ -43,6 +43,7 @@ namespace TortaVex.Editor
         {
             BewegungMitZielDlg dlg = new BewegungMitZielDlg(this.generateAction(0));
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
 

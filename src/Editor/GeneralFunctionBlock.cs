@@ -373,6 +373,8 @@ namespace TortaVex.Editor
                 // DrawRectangle covers width+1 by height+1 pixels, so the minus 1 keeps the frame
                 // inside the block's area.
                 g.DrawRectangle(pen, this.x, this.y, this.width - 1, this.height - 1);
+                pen.Dispose();
+                brush.Dispose();
             }
             // Source markings show on hover except in Line mode, where all target markings are
             // shown instead. Edges are drawn in every mode.

@@ -209,6 +209,7 @@ namespace TortaVex.Editor
                     Operator = ACWorldDlg.SOperator;
                     zweiterVergleichswert = ACWorldDlg.SZweiterVergleichswert;
                 }
+                ACWorldDlg.Dispose();
             }
             else
             {
@@ -219,6 +220,7 @@ namespace TortaVex.Editor
                     Operator = ACWorldDlg.SOperator;
                     zweiterVergleichswert = ACWorldDlg.SZweiterVergleichswert;
                 }
+                ACWorldDlg.Dispose();
             }
         }
 

@@ -236,6 +236,8 @@ namespace TortaVex.Tests
                 {
                     File.Delete(file);
                 }
+                // A file that cannot be read leaves the model as it was.
+                Assert.ThrowsAny<IOException>(() => model.LoadData(file));
 
                 List<GeneralFunctionBlock> list = wartet.GetFbList();
                 Assert.Equal(4, list.Count);
@@ -265,6 +267,10 @@ namespace TortaVex.Tests
                 AntEditor tick = Page(w, 4, 1);
                 Drop(tick, 0, 300, 150);
                 Drag(tick, 81, 150, 269, 150);
+
+                // Yes, then a dismissed save-as dialog, leaves the document as it is.
+                RunTests.Modal(() => MainWindowTests.Call(w, "tbNew_Click"), f => f.DialogResult = DialogResult.Yes, f => f.DialogResult = DialogResult.Cancel);
+                Assert.Equal(2, tick.GetFbList().Count);
 
                 // File > New, answered No in its question whether to save first
                 RunTests.Modal(() => MainWindowTests.Call(w, "tbNew_Click"), f => f.DialogResult = DialogResult.No);

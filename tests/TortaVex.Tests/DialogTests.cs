@@ -88,6 +88,14 @@ namespace TortaVex.Tests
             });
             Assert.Equal("DreheUmWinkel(-45);", b.generateAction(0).Trim());
 
+            // Cancel gives the block back its turn, also after the fixed turn was chosen.
+            RunTests.Modal(b.ShowConfigDlg, f =>
+            {
+                Ctl<RadioButton>(f, "button_drehe_um").Checked = true;
+                Klick(f, "buttonCancel");
+            });
+            Assert.Equal("DreheUmWinkel(-45);", b.generateAction(0).Trim());
+
             RunTests.Modal(b.ShowConfigDlg, f =>
             {
                 Ctl<RadioButton>(f, "button_drehe_um").Checked = true;
@@ -97,6 +105,10 @@ namespace TortaVex.Tests
 
             RunTests.Modal(b.ShowConfigDlg, f =>
             {
+                // The saved fixed turn shows its one option once, locked.
+                ComboBox auswahl = Ctl<ComboBox>(f, "einstellung_auswahl");
+                Assert.Equal(new[] { "um 180 Grad" }, auswahl.Items.Cast<string>());
+                Assert.False(auswahl.Enabled);
                 Ctl<RadioButton>(f, "button_drehe_in_richtung").Checked = true;
                 Ctl<ComboBox>(f, "einstellung_auswahl").SelectedItem = "in Grad";
                 Ctl<TextBox>(f, "einstellung_wert").Text = "270";

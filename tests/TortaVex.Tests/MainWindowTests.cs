@@ -62,6 +62,20 @@ namespace TortaVex.Tests
         }
 
         [Fact]
+        public void CloseAsksToSaveAndWaitsForTheSave()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Show();
+                // Yes, then a dismissed save-as dialog: the window stays open.
+                RunTests.Modal(w.Close, f => f.DialogResult = DialogResult.Yes, f => f.DialogResult = DialogResult.Cancel);
+                Assert.False(w.IsDisposed);
+                RunTests.Modal(w.Close, f => f.DialogResult = DialogResult.No);
+                Assert.True(w.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void PaletteFollowsThePage()
         {
             using (MainWindow w = new MainWindow())

@@ -28,21 +28,26 @@ namespace TortaVex.Tests
         }
 
         /// <summary>
-        /// Runs a handler; the first modal window it opens is handed to close, which works and
-        /// closes it. A failure in close aborts the window and is thrown when the handler returns.
+        /// Runs a handler; each modal window it opens is handed in turn to the next of close, which
+        /// works and closes it. A failure in close aborts the window and is thrown when the handler
+        /// returns.
         /// </summary>
-        internal static void Modal(Action handler, Action<Form> close)
+        internal static void Modal(Action handler, params Action<Form>[] close)
         {
             Exception fehler = null;
+            Form offen = null;
+            int n = 0;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x != offen);
                     if (f != null)
                     {
-                        timer.Stop();
-                        try { close(f); }
+                        offen = f;
+                        if (++n == close.Length)
+                            timer.Stop();
+                        try { close[n - 1](f); }
                         catch (Exception ex) { fehler = ex; f.DialogResult = DialogResult.Abort; }
                     }
                 };

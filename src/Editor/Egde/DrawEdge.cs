@@ -61,6 +61,7 @@ namespace TortaVex.Editor.Egde
             dbl2Y = End.Y - dbl2Y;
             g.DrawLine(p, End.X, End.Y, dblX,dblY);
             g.DrawLine(p, End.X, End.Y, dbl2X, dbl2Y);
+            p.Dispose();
         }
     }
 }

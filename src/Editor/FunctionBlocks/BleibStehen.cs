@@ -25,6 +25,7 @@ namespace TortaVex.Editor.FunctionBlocks
             SimpleCommandData myElement = SimpleCommandXml.GetSimpleCommand("BleibStehen");
             BleibStehenDlg dlg = new BleibStehenDlg(myElement);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         public override string GenerateCode(int TabDepth)

@@ -26,6 +26,7 @@ namespace TortaVex.Editor.FunctionBlocks
             if (dlg.ShowDialog() == DialogResult.OK)
             {
             }
+            dlg.Dispose();
         }
 
     }

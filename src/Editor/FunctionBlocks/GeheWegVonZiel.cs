@@ -32,6 +32,7 @@ namespace TortaVex.Editor.FunctionBlocks
         {
             BewegungMitZielDlg dlg = new BewegungMitZielDlg(generateAction(0));
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         /// <summary>Generiert den Befehl, sich vom Ziel zu entfernen.

@@ -37,6 +37,7 @@ namespace TortaVex.Editor.FunctionBlocks
             // terminator and line break.
             GreifeAnDlg dlg = new GreifeAnDlg(generateAction(0));
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         /// <summary>Generiert den Angriffsbefehl.

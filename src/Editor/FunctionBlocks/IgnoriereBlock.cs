@@ -26,6 +26,7 @@ namespace TortaVex.Editor.FunctionBlocks
             {
 
             }
+            dlg.Dispose();
         }
     }
 }

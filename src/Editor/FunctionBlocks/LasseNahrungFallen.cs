@@ -23,6 +23,7 @@ namespace TortaVex.Editor.FunctionBlocks
             SimpleCommandData data = SimpleCommandXml.GetSimpleCommand("LasseNahrungFallen");
             LasseNahrungFallenDlg d = new LasseNahrungFallenDlg(data);
             d.ShowDialog();
+            d.Dispose();
         }
         public override string GenerateCode(int TabDepth)
         {

@@ -31,6 +31,7 @@ namespace TortaVex.Editor.FunctionBlocks
             if (dlg.ShowDialog() == DialogResult.OK)
             {
             }
+            dlg.Dispose();
         }
     }
 

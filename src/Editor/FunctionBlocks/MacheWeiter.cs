@@ -40,6 +40,7 @@ namespace TortaVex.Editor.FunctionBlocks
             SimpleCommandData Befehlsdaten = SimpleCommandXml.GetSimpleCommand("MacheWeiter");
             IgnoriereDlg dlg = new IgnoriereDlg(Befehlsdaten);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         /// <summary>

@@ -47,6 +47,7 @@ namespace TortaVex.Editor.FunctionBlocks
             // closed it.
             this.Reichweite = d.Reichweite;
             this.Information = d.Information;
+            d.Dispose();
         }
         /// <summary>
         /// Reads the command template anew on every call, from the VB or C# command file chosen by

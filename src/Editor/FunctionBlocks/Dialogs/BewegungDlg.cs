@@ -166,8 +166,10 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
                 if (sDrehungsart == button_drehe_um.Text)
                 {
                     button_drehe_um.Checked = true;
+                    einstellung_auswahl.Items.Clear();
                     List<string> test_03 = GetXMLOptionen(button_drehe_um.Text);
-                    einstellung_auswahl.Enabled = true;
+                    // The single option of this type is fixed, so the list stays locked.
+                    einstellung_auswahl.Enabled = false;
 
                     foreach (string inhalt in test_03)
                     {
@@ -428,9 +430,9 @@ namespace TortaVex.Editor.FunctionBlocks.Dialogs
                 if (button_drehe_um.Checked)
                 {
                     AufrufenderFunktionsblock.SDrehungsart = button_drehe_um.Text;
-                    // Only the dialog field is set to "180"; the block keeps the value taken from
-                    // the text box just above.
-                    sDrehungswert = "180";
+                    // The fixed turn is by 180 degrees; the dialog field keeps the block's value
+                    // from before, which Cancel writes back.
+                    AufrufenderFunktionsblock.SDrehungswert = "180";
                 }
 
                 string HilfsCode = AufrufenderFunktionsblock.generateAction(0);
